@@ -1,0 +1,132 @@
+using System;
+using System.Windows.Forms;
+
+namespace BImageStudio.Forms
+{
+    public partial class ResizerForm : Form
+    {
+
+
+        LanguageLib.LanguageLib lang;
+
+        /// <summary>
+        /// A zero width or height means no size was given, so the dialog starts on the VGA preset;
+        /// otherwise it starts on the custom entry.
+        /// </summary>
+        public ResizerForm(LanguageLib.LanguageLib lang, Boolean fix, Int32 width, Int32 height)
+        {
+            this.lang = lang;
+
+            InitializeComponent();                       
+            chkFixProportion.Checked = fix;
+            txtHeight.Text = height.ToString();
+            txtWidth.Text = width.ToString();
+
+            if (width == 0 || height == 0)
+            {
+                // rbVGA is already checked by the designer, so this raises no CheckedChanged, and
+                // the boxes are filled here instead.
+                rbVGA.Checked = true;
+                txtHeight.Text = "480";
+                txtWidth.Text = "640";
+            }
+            else
+            {
+                rbCUSTOM.Checked = true;
+            }
+        }
+
+
+
+        /// <summary>
+        /// Returns Ok false unless the dialog closes with OK; box text that does not parse yields
+        /// zero.
+        /// </summary>
+        public static ResizerResult Show(LanguageLib.LanguageLib lang, Boolean fix, Int32 width, Int32 height)
+        {
+            using (ResizerForm resizer = new ResizerForm(lang, fix, width, height))
+            {
+                DialogResult result = resizer.ShowDialog();
+                ResizerResult res = new ResizerResult();
+                if (result == DialogResult.OK)
+                {
+                    res.Ok = true;
+                    res.Fix = resizer.chkFixProportion.Checked;
+                    Int32.TryParse(resizer.txtWidth.Text, out res.Width);
+                    Int32.TryParse(resizer.txtHeight.Text, out res.Height);
+                }
+
+                return res;
+            }
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void rbCUSTOM_CheckedChanged(object sender, EventArgs e)
+        {            
+            // The presets and rbCUSTOM sit in different containers, so the presets are unchecked
+            // here. Every control in gbSize must be a RadioButton or the cast throws.
+            foreach (RadioButton rb in this.gbSize.Controls)
+            {
+                rb.Checked = false;
+            }
+
+            txtHeight.ReadOnly = false;
+            txtWidth.ReadOnly = false;
+
+            txtHeight.Text = "0";
+            txtWidth.Text = "0";
+        }
+        
+
+        private void rbSize_CheckedChanged(object sender, EventArgs e)
+        {
+            rbCUSTOM.Checked = false;
+            foreach (RadioButton rb in gbSize.Controls)
+            {
+                if (rb.Name != ((RadioButton)sender).Name)
+                {
+                    rb.Checked = false;
+                }
+            }
+
+            // Preset text must start with WIDTHxHEIGHT before any space. For example, "1024x768
+            // XGA" gives width 1024 and height 768; text with no x throws.
+            string value, prop = ((RadioButton)sender).Text;
+            string size = prop.Split(" ".ToCharArray())[0];
+            value = size.Split("x".ToCharArray())[0];
+            prop = size.Split("x".ToCharArray())[1];
+
+            txtHeight.ReadOnly = true;
+            txtWidth.ReadOnly = true;
+
+            txtHeight.Text = prop;
+            txtWidth.Text = value;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void ResizerForm_Load(object sender, EventArgs e)
+        {
+            LoadUILanguage();
+        }
+
+        private void LoadUILanguage()
+        {
+            gbSize.Text = lang.getFormTag("resizer","StandardSizes");
+            rbCUSTOM.Text = lang.getFormTag("resizer","Custom");
+            lblWidth.Text = lang.getFormTag("resizer","Width");
+            lblHeight.Text = lang.getFormTag("resizer","Height");
+            chkFixProportion.Text = lang.getFormTag("resizer","FixProportion");
+            btnOk.Text = lang.getFormTag("resizer","Ok");
+            btnCancel.Text = lang.getFormTag("resizer","Cancel");
+            this.Text = lang.getFormTag("resizer","Resize");
+        }
+    }
+}
