@@ -110,14 +110,17 @@ namespace BImageStudio.Controlli
             vScrollBar.Visible = enabled && mImage.Height > pictureBox.Height;
 
             int imageWidth = mImage == null ? 0 : mImage.Width;
-            // Maximum is how far the image overhangs the box, or 0 when it fits. Example: 1000 px
-            // wide in a 332 px box gives Maximum 668 and LargeChange 66.
+            // A bar's value reaches only Maximum - LargeChange + 1, so Maximum is how far the image
+            // overhangs the box (0 when it fits) plus LargeChange - 1. Example: 1000 px wide in a
+            // 375 px box overhangs 625, giving LargeChange 62 and Maximum 686.
             hScrollBar.Maximum = (imageWidth - pictureBox.Width <= 0) ? 0 : (imageWidth - pictureBox.Width);
-            hScrollBar.LargeChange = (hScrollBar.Maximum) / 10;
+            hScrollBar.LargeChange = Math.Max(1, (hScrollBar.Maximum) / 10);
+            hScrollBar.Maximum += hScrollBar.LargeChange - 1;
 
             int imageHeight = mImage == null ? 0 : mImage.Height;
             vScrollBar.Maximum = imageHeight - pictureBox.Height <= 0 ? 0 : (imageHeight - pictureBox.Height);
-            vScrollBar.LargeChange = vScrollBar.Maximum / 10;
+            vScrollBar.LargeChange = Math.Max(1, vScrollBar.Maximum / 10);
+            vScrollBar.Maximum += vScrollBar.LargeChange - 1;
 
             // A smaller range after a resize or new image can leave the old value out of bounds,
             // so it falls back to Minimum.
@@ -180,6 +183,13 @@ namespace BImageStudio.Controlli
         {
             isMoving = false;
             pictureBox.Cursor = Cursors.Default;
+        }
+
+        private void pictureBox_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            // The picture box fills the control and takes its mouse events, so its double-click
+            // is raised as the control's own.
+            this.OnMouseDoubleClick(e);
         }
 
         private void pictureBox_MouseClick(object sender, MouseEventArgs e)

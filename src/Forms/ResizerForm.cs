@@ -19,8 +19,6 @@ namespace BImageStudio.Forms
 
             InitializeComponent();                       
             chkFixProportion.Checked = fix;
-            txtHeight.Text = height.ToString();
-            txtWidth.Text = width.ToString();
 
             if (width == 0 || height == 0)
             {
@@ -32,7 +30,10 @@ namespace BImageStudio.Forms
             }
             else
             {
+                // Checking rbCUSTOM clears the boxes, so the size is written after it.
                 rbCUSTOM.Checked = true;
+                txtHeight.Text = height.ToString();
+                txtWidth.Text = width.ToString();
             }
         }
 
@@ -67,6 +68,10 @@ namespace BImageStudio.Forms
 
         private void rbCUSTOM_CheckedChanged(object sender, EventArgs e)
         {            
+            if (!rbCUSTOM.Checked)
+            {
+                return;
+            }
             // The presets and rbCUSTOM sit in different containers, so the presets are unchecked
             // here. Every control in gbSize must be a RadioButton or the cast throws.
             foreach (RadioButton rb in this.gbSize.Controls)
@@ -84,6 +89,11 @@ namespace BImageStudio.Forms
 
         private void rbSize_CheckedChanged(object sender, EventArgs e)
         {
+            // Unchecking a preset raises this too; only the one being checked fills the boxes.
+            if (!((RadioButton)sender).Checked)
+            {
+                return;
+            }
             rbCUSTOM.Checked = false;
             foreach (RadioButton rb in gbSize.Controls)
             {
