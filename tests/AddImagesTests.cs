@@ -34,7 +34,7 @@ namespace BImageStudio.Tests
             Ui.Until(delegate { return ended; });
 
             CollectionAssert.AreEquivalent(images, form.ChosenImages(true));
-            Assert.AreEqual("4 images", Control<System.Windows.Forms.StatusStrip>("statusStrip").Items[0].Text);
+            Assert.AreEqual("Images: 4", Control<System.Windows.Forms.StatusStrip>("statusStrip").Items[0].Text);
             Assert.IsFalse(Control<System.Windows.Forms.Button>("btnStop").Enabled);
         }
 

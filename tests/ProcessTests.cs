@@ -174,13 +174,16 @@ namespace BImageStudio.Tests
             AddToList(Image("tall.png", 30, 80, Color.Green));
             Select(0);
             Control<ComboBox>("cbRotateFlip").SelectedIndex = (int)RotateFlipType.Rotate90FlipNone;
+            string caption = null;
             Ui.WhenShown(delegate(Form f) { return f is ProcessForm; }, delegate(Form process)
             {
+                caption = process.Text + " / " + Ui.Field<Button>(process, "btnOk").Text;
                 Ui.Field<ComboBox>(process, "cbProcess1").SelectedIndex = (int)ProcessSteps.RotateFlip;
                 Ui.Field<Button>(process, "btnOk").PerformClick();
             });
             Click("btnPreview");
 
+            Assert.AreEqual("Preview sequence / Preview", caption);
             Form preview = Application.OpenForms[Application.OpenForms.Count - 1];
             Assert.AreEqual("Preview", preview.Text);
             Assert.AreEqual(new Size(80, 30), ((ExtendedImageViewer)preview.Controls[0]).Picture.Size);

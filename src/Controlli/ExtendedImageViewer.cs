@@ -37,7 +37,9 @@ namespace BImageStudio.Controlli
                 // The field is kept as well because DrawImage paints from mImage, not from the
                 // picture box.
                 mImage = value;
-                pictureBox.Image = value;
+                // Mono's PictureBox paints a bitmap decoded from a file only when it scales it, so
+                // the box shows a copy, which it also paints at actual size.
+                pictureBox.Image = value == null ? null : new Bitmap(value);
                 this.UpdateScrollBars(true);
             }
         }

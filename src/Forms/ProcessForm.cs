@@ -8,6 +8,7 @@ namespace BImageStudio.Forms
     public partial class ProcessForm : Form
     {
         private LanguageLib.LanguageLib lang;
+        private bool isPreview;
 
         private int process1;
         private int process2;
@@ -24,6 +25,7 @@ namespace BImageStudio.Forms
         public ProcessForm(LanguageLib.LanguageLib lang, bool isPreview)
         {
             this.lang = lang;
+            this.isPreview = isPreview;
             InitializeComponent();
             // Select must stay first: each later box resets to index 0 expecting Select there. It
             // is never removed, because a box showing Select ends the chain.
@@ -47,8 +49,6 @@ namespace BImageStudio.Forms
                 // selected), and Show still copies them into the result.
                 chkRename.Enabled = false;
                 chkExport.Enabled = false;
-                this.Text = lang.getFormTag("processform", "PreviewSequence");
-                btnOk.Text = lang.getFormTag("processform", "Preview");
                 rbAll.Enabled = false;
                 rbSelected.Enabled = false;
             }
@@ -283,8 +283,9 @@ namespace BImageStudio.Forms
             this.rbAll.Text = lang.getFormTag("processform", "All");
             this.rbSelected.Text = lang.getFormTag("processform", "Selected");
             this.btnCancel.Text = lang.getFormTag("processform", "Cancel");
-            this.btnOk.Text = lang.getFormTag("processform", "Ok");
-            this.Text = lang.getFormTag("processform", "ProcessForm");
+            // Runs on Load, after the constructor, so the preview captions are chosen here.
+            this.btnOk.Text = lang.getFormTag("processform", isPreview ? "Preview" : "Ok");
+            this.Text = lang.getFormTag("processform", isPreview ? "PreviewSequence" : "ProcessForm");
         }
     }
 

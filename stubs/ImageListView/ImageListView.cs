@@ -157,6 +157,9 @@ namespace Manina.Windows.Forms
         public float FNumber { get; private set; }
         public ushort ISOSpeed { get; private set; }
 
+        // libgdiplus hands EXIF numbers over in the file's own byte order.
+        private bool bigEndian;
+
         public ImageListViewItem(string fileName)
         {
             FileInfo info = new FileInfo(fileName);
@@ -168,6 +171,7 @@ namespace Manina.Windows.Forms
             Artist = Copyright = EquipmentModel = ExposureTime = ShutterSpeed = Aperture = "";
             try
             {
+                bigEndian = ExifIsBigEndian(fileName);
                 using (Image image = Image.FromFile(fileName))
                 {
                     Dimensions = image.Size;
@@ -206,22 +210,53 @@ namespace Manina.Windows.Forms
                     EquipmentModel = Text(value);
                     break;
                 case 0x829A: // ExposureTime
-                    ExposureTime = Seconds((double)BitConverter.ToUInt32(value, 0) / BitConverter.ToUInt32(value, 4));
+                    ExposureTime = Seconds(Rational(value));
                     break;
                 case 0x829D: // FNumber
-                    FNumber = (float)BitConverter.ToUInt32(value, 0) / BitConverter.ToUInt32(value, 4);
+                    FNumber = (float)Rational(value);
                     break;
                 case 0x8827: // ISOSpeedRatings
-                    ISOSpeed = BitConverter.ToUInt16(value, 0);
+                    ISOSpeed = BitConverter.ToUInt16(Bytes(value, 0, 2), 0);
                     break;
                 case 0x9201: // ShutterSpeedValue, in APEX units
-                    ShutterSpeed = Seconds(Math.Pow(2, -(double)BitConverter.ToInt32(value, 0) / BitConverter.ToInt32(value, 4)));
+                    ShutterSpeed = Seconds(Math.Pow(2, -(double)BitConverter.ToInt32(Bytes(value, 0, 4), 0) / BitConverter.ToInt32(Bytes(value, 4, 4), 0)));
                     break;
                 case 0x9202: // ApertureValue, in APEX units
-                    double apex = (double)BitConverter.ToUInt32(value, 0) / BitConverter.ToUInt32(value, 4);
-                    Aperture = Math.Pow(2, apex / 2).ToString("0.0", CultureInfo.InvariantCulture);
+                    Aperture = Math.Pow(2, Rational(value) / 2).ToString("0.0", CultureInfo.InvariantCulture);
                     break;
             }
+        }
+
+        /// <summary>
+        /// A JPEG's EXIF block follows "Exif\0\0" and starts with "MM" when it is big-endian.
+        /// </summary>
+        private static bool ExifIsBigEndian(string fileName)
+        {
+            byte[] head = new byte[65536];
+            int length;
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                length = stream.Read(head, 0, head.Length);
+            }
+            string text = Encoding.ASCII.GetString(head, 0, length);
+            int exif = text.IndexOf("Exif\0\0");
+            return exif >= 0 && String.CompareOrdinal(text, exif + 6, "MM", 0, 2) == 0;
+        }
+
+        private byte[] Bytes(byte[] value, int offset, int count)
+        {
+            byte[] part = new byte[count];
+            Array.Copy(value, offset, part, 0, count);
+            if (bigEndian)
+            {
+                Array.Reverse(part);
+            }
+            return part;
+        }
+
+        private double Rational(byte[] value)
+        {
+            return (double)BitConverter.ToUInt32(Bytes(value, 0, 4), 0) / BitConverter.ToUInt32(Bytes(value, 4, 4), 0);
         }
 
         private static string Text(byte[] value)
