@@ -414,7 +414,6 @@ namespace BImageStudio
             this.btnColor.Size = new System.Drawing.Size(192, 26);
             this.btnColor.TabIndex = 5;
             this.btnColor.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.btnColor.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.btnColor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnColor.UseVisualStyleBackColor = false;
             this.btnColor.Click += new System.EventHandler(this.btnColor_Click);
