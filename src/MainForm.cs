@@ -151,6 +151,7 @@ namespace BImageStudio
             if (fontDialog.ShowDialog() == DialogResult.OK)
             {
                 config.WatermarkText.TextFont = fontDialog.Font;
+                ReadSettings();
                 ShowSettings();
             }
         }
@@ -161,6 +162,7 @@ namespace BImageStudio
             if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 config.WatermarkText.TextColor = colorDialog.Color;
+                ReadSettings();
                 ShowSettings();
             }
         }
@@ -319,7 +321,8 @@ namespace BImageStudio
         }
 
         /// <summary>
-        /// The fields show the config; ReadSettings copies them back before each run.
+        /// The fields show the config; ReadSettings copies them back before each run, and before
+        /// the fields are shown again.
         /// </summary>
         private void ShowSettings()
         {

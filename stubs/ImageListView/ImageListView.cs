@@ -28,7 +28,7 @@ namespace Manina.Windows.Forms
 
     public class ImageListView : UserControl
     {
-        private const int ThumbnailSize = 96;
+        internal const int ThumbnailSize = 96;
         private ListView listView = new ListView();
         private ImageList thumbnails = new ImageList();
         private ImageListViewItemCollection items;
@@ -76,23 +76,7 @@ namespace Manina.Windows.Forms
 
         private void AddThumbnail(ImageListViewItem item)
         {
-            Bitmap thumbnail = new Bitmap(ThumbnailSize, ThumbnailSize);
-            try
-            {
-                using (Image image = Image.FromFile(item.FileName))
-                using (Graphics graphics = Graphics.FromImage(thumbnail))
-                {
-                    float scale = Math.Min((float)ThumbnailSize / image.Width, (float)ThumbnailSize / image.Height);
-                    int width = (int)(image.Width * scale);
-                    int height = (int)(image.Height * scale);
-                    graphics.DrawImage(image, (ThumbnailSize - width) / 2, (ThumbnailSize - height) / 2, width, height);
-                }
-            }
-            catch (Exception)
-            {
-                // A file that does not decode keeps an empty thumbnail.
-            }
-            thumbnails.Images.Add(thumbnail);
+            thumbnails.Images.Add(item.Thumbnail);
             listView.Items.Add(Path.GetFileName(item.FileName), thumbnails.Images.Count - 1);
         }
 
@@ -160,6 +144,9 @@ namespace Manina.Windows.Forms
         // libgdiplus hands EXIF numbers over in the file's own byte order.
         private bool bigEndian;
 
+        // A file that does not decode keeps an empty thumbnail.
+        internal Bitmap Thumbnail = new Bitmap(ImageListView.ThumbnailSize, ImageListView.ThumbnailSize);
+
         public ImageListViewItem(string fileName)
         {
             FileInfo info = new FileInfo(fileName);
@@ -176,6 +163,14 @@ namespace Manina.Windows.Forms
                 {
                     Dimensions = image.Size;
                     Resolution = new SizeF(image.HorizontalResolution, image.VerticalResolution);
+                    using (Graphics graphics = Graphics.FromImage(Thumbnail))
+                    {
+                        int size = ImageListView.ThumbnailSize;
+                        float scale = Math.Min((float)size / image.Width, (float)size / image.Height);
+                        int width = (int)(image.Width * scale);
+                        int height = (int)(image.Height * scale);
+                        graphics.DrawImage(image, (size - width) / 2, (size - height) / 2, width, height);
+                    }
                     foreach (PropertyItem property in image.PropertyItems)
                     {
                         ReadExif(property);
