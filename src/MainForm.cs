@@ -264,6 +264,7 @@ namespace BImageStudio
         private Bitmap ApplySteps(Bitmap image, ProcessResult steps)
         {
             ImageProcessor processor = new ImageProcessor();
+            Bitmap source = image;
             foreach (int step in new int[] { steps.Process1, steps.Process2, steps.Process3, steps.Process4, steps.Process5, steps.Process6 })
             {
                 if (step <= (int)ProcessSteps.Select)
@@ -297,6 +298,12 @@ namespace BImageStudio
                 }
                 if (result != null)
                 {
+                    // An earlier step's result is freed once the next one is made; the caller's
+                    // image is left to the caller.
+                    if (image != source)
+                    {
+                        image.Dispose();
+                    }
                     image = result;
                 }
             }

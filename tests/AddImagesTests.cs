@@ -39,6 +39,28 @@ namespace BImageStudio.Tests
         }
 
         [Test]
+        public void AFolderGoneDuringTheScanIsSkippedAndTheScanEnds()
+        {
+            Image(Path.Combine("a", "1.png"), 2, 2, Color.Blue);
+            Image(Path.Combine("b", "2.png"), 2, 2, Color.Blue);
+            // The first image listed takes the other folder away before the scan reaches it.
+            Ui.Field<AddImagesController>(form, "controller").OnAdd += delegate(object sender, AddImagesControllerEventArgs e)
+            {
+                foreach (string sub in Directory.GetDirectories(folder))
+                {
+                    if (sub != Path.GetDirectoryName(e.ImageFileName))
+                    {
+                        Directory.Delete(sub, true);
+                    }
+                }
+            };
+            StartScan();
+            Ui.Until(delegate { return ended; });
+
+            Assert.AreEqual(1, form.ChosenImages(true).Count);
+        }
+
+        [Test]
         public void StopEndsARunningScanEarly()
         {
             for (int i = 0; i < 60; i++)

@@ -122,7 +122,8 @@ namespace BImageStudio.Tests
         {
             string file = Image("same.png", 30, 20, Color.Blue);
             Ui.Field<ProcessorConfig>(form, "config").Resize.Width = 0;
-            Bitmap result = Run(Steps(false, false, ProcessSteps.ReSize, ProcessSteps.ImageWatermark), file);
+            Control<NumericUpDown>("nudCropLeft").Value = 30;
+            Bitmap result = Run(Steps(false, false, ProcessSteps.ReSize, ProcessSteps.Crop, ProcessSteps.ImageWatermark), file);
             Assert.AreEqual(new Size(30, 20), result.Size);
             Assert.AreEqual(Color.Blue.ToArgb(), result.GetPixel(15, 10).ToArgb());
         }
@@ -130,7 +131,9 @@ namespace BImageStudio.Tests
         [Test]
         public void WatermarksGoWhereTheirSettingsPutThem()
         {
-            string file = Image("white.png", 200, 100, Color.White);
+            // A GIF opens as an indexed bitmap; it is exported as PNG to keep the colours exact.
+            string file = Image("black.gif", 200, 100, Color.Black);
+            Control<ComboBox>("cbFormat").SelectedItem = "png";
             Control<TextBox>("txtText").Text = "WM";
             Control<ComboBox>("cbTextPosition").SelectedIndex = (int)EPosition.TopLeft;
             Bitmap mark = new Bitmap(10, 10);
@@ -143,9 +146,9 @@ namespace BImageStudio.Tests
             config.WatermarkImage.Image = mark;
             config.WatermarkImage.Position = EPosition.BottomRight;
 
-            Bitmap result = Run(Steps(false, false, ProcessSteps.TextWatermark, ProcessSteps.ImageWatermark), file);
+            Bitmap result = Run(Steps(false, true, ProcessSteps.TextWatermark, ProcessSteps.ImageWatermark), file);
             Assert.AreEqual(Color.Red.ToArgb(), result.GetPixel(195, 95).ToArgb());
-            Assert.AreEqual(Color.White.ToArgb(), result.GetPixel(100, 95).ToArgb());
+            Assert.AreEqual(Color.Black.ToArgb(), result.GetPixel(100, 95).ToArgb());
             bool blue = false;
             for (int x = 0; x < 60; x++)
             {

@@ -57,7 +57,7 @@ namespace BImageStudio.Tests
                 {
                     graphics.Clear(color);
                 }
-                image.Save(path, Path.GetExtension(path) == ".jpg" ? ImageFormat.Jpeg : ImageFormat.Png);
+                image.Save(path, Path.GetExtension(path) == ".jpg" ? ImageFormat.Jpeg : Path.GetExtension(path) == ".gif" ? ImageFormat.Gif : ImageFormat.Png);
             }
             return path;
         }

@@ -135,7 +135,21 @@ namespace BImageStudio.Controller
             }
 
             // All files of a folder are reported before its subfolders are visited, depth first.
-            string[] files = Directory.GetFiles(folderPath);
+            // A folder that can't be read, or is gone by now, is skipped and the scan goes on.
+            string[] files, folders;
+            try
+            {
+                files = Directory.GetFiles(folderPath);
+                folders = Directory.GetDirectories(folderPath);
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return;
+            }
+            catch (IOException)
+            {
+                return;
+            }
             string ext;
             foreach (string file in files)
             {
@@ -153,7 +167,6 @@ namespace BImageStudio.Controller
 
             }//for
 
-            string[] folders = Directory.GetDirectories(folderPath);
             foreach (string folder in folders)
             {
                 if (AbortScanning)

@@ -38,8 +38,14 @@ namespace BImageStudio.Controlli
                 // picture box.
                 mImage = value;
                 // Mono's PictureBox paints a bitmap decoded from a file only when it scales it, so
-                // the box shows a copy, which it also paints at actual size.
+                // the box shows a copy, which it also paints at actual size. The copy it replaces
+                // was made here too, so it is freed.
+                Image shown = pictureBox.Image;
                 pictureBox.Image = value == null ? null : new Bitmap(value);
+                if (shown != null)
+                {
+                    shown.Dispose();
+                }
                 this.UpdateScrollBars(true);
             }
         }
@@ -163,6 +169,7 @@ namespace BImageStudio.Controlli
                 doubleBufferedGraphic.Graphics.DrawImageUnscaledAndClipped(mImage, imageRectangle);
                 doubleBufferedGraphic.Render();
             }
+            pictureBoxGraphics.Dispose();
         }
 
         private void pictureBox_MouseDown(object sender, MouseEventArgs e)

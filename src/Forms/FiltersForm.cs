@@ -95,8 +95,14 @@ namespace BImageStudio.Forms
         private void tbFilter_MouseUp(object sender, MouseEventArgs e)
         {
             ImageProcessor processor = new ImageProcessor();
+            Bitmap previous = _currentImage;
             _currentImage = processor.Adjust(_originalImage, tbBrightness.Value, tbContrast.Value, tbSaturation.Value, tbHue.Value, tbGamma.Value);
             extendedImageViewer.Picture = _currentImage;
+            // The caller's image stays; only an earlier preview is freed.
+            if (previous != _originalImage)
+            {
+                previous.Dispose();
+            }
         }
 
         private void FiltersForm_Load(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using BImageStudio.Lib;
 using LanguageLib;
@@ -343,7 +344,7 @@ namespace BImageStudio.Forms {
                     this.changePositionButton(this.btnUR);
                     break;
                 case EPosition.Custom:
-                    this.changePositionButton(this.btnCustom);
+                    this.btnCustom_Click(this.btnCustom, EventArgs.Empty);
                     break;
             }
         }
@@ -453,11 +454,18 @@ namespace BImageStudio.Forms {
             ofd.Filter = this.lang.getFormTag("watermarkimage", "Images") + "|*.jpg;*.jpeg;*.png;*.gif;*.bmp;*.tiff";
 
             if (ofd.ShowDialog() == DialogResult.OK) {
-                this.OriginalImage = (Bitmap)Bitmap.FromFile(ofd.FileName);
+                // A picture other than OriginalImage was made here, so it is freed once replaced.
+                Bitmap previous = this.MyImage != this.OriginalImage ? this.MyImage : null;
+                // Read from memory, so the file is not held open while the picture is in use.
+                this.OriginalImage = (Bitmap)Bitmap.FromStream(new MemoryStream(File.ReadAllBytes(ofd.FileName)));
                 // A clone keeps OriginalImage untouched as the source for every later resize.
                 this.MyImage = (Bitmap)this.OriginalImage.Clone();
                 this.pictureBox.Image = this.MyImage;
+                if (previous != null) {
+                    previous.Dispose();
+                }
             }
+            ofd.Dispose();
         }
 
         /// <summary>
@@ -503,8 +511,13 @@ namespace BImageStudio.Forms {
             }
 
             ImageProcessor ip = new ImageProcessor();
+            Bitmap previous = this.MyImage;
             this.MyImage = ip.Resize(this.OriginalImage, width, height, fixProportion);
             this.pictureBox.Image = this.MyImage;
+            // OriginalImage may be the caller's picture; an earlier resize was made here.
+            if (previous != this.OriginalImage) {
+                previous.Dispose();
+            }
         }
 
         private void txtHeight_TextChanged(object sender, EventArgs e) {

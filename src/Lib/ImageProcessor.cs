@@ -78,7 +78,6 @@ namespace BImageStudio.Lib
         public Bitmap Crop(Bitmap image, int xPosition, int yPosition, int width, int height)
         {
             // Takes a bitmap image and crops it according to given coordinates.
-            Bitmap img = (Bitmap)image.Clone();
 
             // Ensure the cropping rectangle fits within the bitmap
 
@@ -86,9 +85,12 @@ namespace BImageStudio.Lib
                 width = image.Width - xPosition;
             if (yPosition + height > image.Height)
                 height = image.Height - yPosition;
+            // A rectangle that leaves nothing of the image gives null, as a zero size does in Resize.
+            if (width < 1 || height < 1)
+                return null;
             Rectangle rect = new Rectangle(xPosition, yPosition, width, height);
             // Using the Rectangle method, the coordinates are saved into the rect variable.
-            return img.Clone(rect,img.PixelFormat);
+            return image.Clone(rect,image.PixelFormat);
             // Using the Clone method from the Bitmap class, the image is cropped according to coordinates given in the rectangle class.
         }
 
@@ -178,7 +180,7 @@ namespace BImageStudio.Lib
             // caller's image untouched.
             Bitmap rotatedImage = (Bitmap)image.Clone();
             rotatedImage.RotateFlip(rotateFlipType);
-            return (Bitmap)rotatedImage.Clone();
+            return rotatedImage;
         }
         /// <summary>
         /// Places  text on an image
@@ -204,12 +206,14 @@ namespace BImageStudio.Lib
         /// <returns>The image with the text inside</returns>
         public Bitmap InsertText(Bitmap image, string text, EPosition position , int topMargin, int leftMargin, Color textColor, Font textFont)
         {
-           Bitmap newImage = (Bitmap)image.Clone();
+            // Graphics can't draw on an indexed image such as a GIF, so that one is copied to 32 bits.
+            // The copy doesn't keep the resolution, so the font is sized by the source's.
+            Bitmap newImage = (image.PixelFormat & PixelFormat.Indexed) != 0 ? new Bitmap(image) : (Bitmap)image.Clone();
 
             // Create a graphics object to work on
             Graphics graphics = Graphics.FromImage(newImage);
             // Resize the font in pixels
-            float hRes = 72.0f / newImage.VerticalResolution;        // dpi
+            float hRes = 72.0f / image.VerticalResolution;        // dpi
             float fontSize = textFont.Size * hRes;
             Font font = new Font(textFont.FontFamily, fontSize, textFont.Style);
              // Retrieve the width and height the text will require as a Drawing.SizeF.
@@ -258,8 +262,11 @@ namespace BImageStudio.Lib
 
             // Draw the text onto the image at the indicated location
             graphics.DrawString(text, font, brush, location);
+            graphics.Dispose();
+            font.Dispose();
+            brush.Dispose();
             // Return the resulting bitmap as image
-            return (Bitmap)newImage.Clone();
+            return newImage;
 
         }
 
@@ -284,7 +291,8 @@ namespace BImageStudio.Lib
         /// <returns>An image with the watermark overlayed</returns>
         public Bitmap InsertImage(Bitmap originalImage, Bitmap image, EPosition position, int topMargin, int leftMargin)
         {
-            Bitmap newImage = (Bitmap)originalImage.Clone();
+            // Graphics can't draw on an indexed image such as a GIF, so that one is copied to 32 bits.
+            Bitmap newImage = (originalImage.PixelFormat & PixelFormat.Indexed) != 0 ? new Bitmap(originalImage) : (Bitmap)originalImage.Clone();
 
             Graphics objGraphic = Graphics.FromImage(newImage);
 
@@ -324,9 +332,10 @@ namespace BImageStudio.Lib
 
             // Draw the watermark onto the image at the indicated location
             objGraphic.DrawImage(image, location);
+            objGraphic.Dispose();
        
             // Return the resulting bitmap as image
-            return (Bitmap)newImage.Clone();
+            return newImage;
         }
 
 
