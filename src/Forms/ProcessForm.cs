@@ -128,7 +128,7 @@ namespace BImageStudio.Forms
                 cbProcess2.Enabled = true;
                 cbProcess2.Items.Clear();
                 cbProcess2.Items.AddRange(this.processType);
-                cbProcess2.Items.Remove((ProcessStep)cbProcess1.SelectedItem);
+                cbProcess2.Items.Remove(cbProcess1.SelectedItem);
                 // Going from an empty list to index 0 raises cbProcess2's handler with Select
                 // chosen, which disables and zeroes boxes 3 to 6. Later boxes never keep steps
                 // picked under an old prefix.
@@ -168,8 +168,8 @@ namespace BImageStudio.Forms
                 cbProcess3.Items.Clear();
                 cbProcess3.Enabled = true;
                 cbProcess3.Items.AddRange(this.processType);
-                cbProcess3.Items.Remove((ProcessStep)cbProcess1.SelectedItem);
-                cbProcess3.Items.Remove((ProcessStep)cbProcess2.SelectedItem);
+                cbProcess3.Items.Remove(cbProcess1.SelectedItem);
+                cbProcess3.Items.Remove(cbProcess2.SelectedItem);
                 cbProcess3.SelectedIndex = 0;
             }
             else
@@ -197,9 +197,9 @@ namespace BImageStudio.Forms
                 cbProcess4.Enabled = true;
                 cbProcess4.Items.Clear();
                 cbProcess4.Items.AddRange(this.processType);
-                cbProcess4.Items.Remove((ProcessStep)cbProcess1.SelectedItem);
-                cbProcess4.Items.Remove((ProcessStep)cbProcess2.SelectedItem);
-                cbProcess4.Items.Remove((ProcessStep)cbProcess3.SelectedItem);
+                cbProcess4.Items.Remove(cbProcess1.SelectedItem);
+                cbProcess4.Items.Remove(cbProcess2.SelectedItem);
+                cbProcess4.Items.Remove(cbProcess3.SelectedItem);
                 cbProcess4.SelectedIndex = 0;
             }
             else
@@ -224,10 +224,10 @@ namespace BImageStudio.Forms
                 cbProcess5.Enabled = true;
                 cbProcess5.Items.Clear();
                 cbProcess5.Items.AddRange(this.processType);
-                cbProcess5.Items.Remove((ProcessStep)cbProcess1.SelectedItem);
-                cbProcess5.Items.Remove((ProcessStep)cbProcess2.SelectedItem);
-                cbProcess5.Items.Remove((ProcessStep)cbProcess3.SelectedItem);
-                cbProcess5.Items.Remove((ProcessStep)cbProcess4.SelectedItem);
+                cbProcess5.Items.Remove(cbProcess1.SelectedItem);
+                cbProcess5.Items.Remove(cbProcess2.SelectedItem);
+                cbProcess5.Items.Remove(cbProcess3.SelectedItem);
+                cbProcess5.Items.Remove(cbProcess4.SelectedItem);
                 cbProcess5.SelectedIndex = 0;
             }
             else
@@ -250,11 +250,11 @@ namespace BImageStudio.Forms
                 cbProcess6.Items.Clear();
 
                 cbProcess6.Items.AddRange(this.processType);
-                cbProcess6.Items.Remove((ProcessStep)cbProcess1.SelectedItem);
-                cbProcess6.Items.Remove((ProcessStep)cbProcess2.SelectedItem);
-                cbProcess6.Items.Remove((ProcessStep)cbProcess3.SelectedItem);
-                cbProcess6.Items.Remove((ProcessStep)cbProcess4.SelectedItem);
-                cbProcess6.Items.Remove((ProcessStep)cbProcess5.SelectedItem);
+                cbProcess6.Items.Remove(cbProcess1.SelectedItem);
+                cbProcess6.Items.Remove(cbProcess2.SelectedItem);
+                cbProcess6.Items.Remove(cbProcess3.SelectedItem);
+                cbProcess6.Items.Remove(cbProcess4.SelectedItem);
+                cbProcess6.Items.Remove(cbProcess5.SelectedItem);
                 cbProcess6.SelectedIndex = 0;
             }
             else
