@@ -47,12 +47,12 @@ namespace BImageStudio.Lib
             cm.SetSaturation(saturation * 0.05F, ImageMatrix.MatrixOrder.MatrixOrderAppend);
 
             //Hue
-            cm.RotateHue((float)hue * 4);
+            cm.RotateHue(hue * 4);
 
 
             // Gamma goes to ImageMatrix.Adjust separately rather than into the colour matrix,
             // using the same 0.05 scale (20 gives 1.0).
-            return cm.Adjust(image, (float)gamma * 0.05F);
+            return cm.Adjust(image, gamma * 0.05F);
         }
 
 
@@ -133,8 +133,8 @@ namespace BImageStudio.Lib
 					varW = 0;
 					varH = 0;
 					
-					varW = (float)newWidth / (float)width;
-					varH = (float)newHeight / (float)height;
+					varW = (float)newWidth / width;
+					varH = (float)newHeight / height;
 
 					// The smaller ratio is used so that both sides fit inside the box. Example:
 					// 1600x1200 into 640x640 gives ratios 0.4 and 0.533; 0.4 is taken, giving
@@ -213,8 +213,8 @@ namespace BImageStudio.Lib
             // Create a graphics object to work on
             Graphics graphics = Graphics.FromImage(newImage);
             // Resize the font in pixels
-            float hRes = 72.0f / image.VerticalResolution;        // dpi
-            float fontSize = textFont.Size * hRes;
+            float resolutionScale = 72.0f / image.VerticalResolution;        // dpi
+            float fontSize = textFont.Size * resolutionScale;
             Font font = new Font(textFont.FontFamily, fontSize, textFont.Style);
              // Retrieve the width and height the text will require as a Drawing.SizeF.
             SizeF sizeF = graphics.MeasureString(text, font);
