@@ -105,16 +105,15 @@ namespace BImageStudio.Forms
 
             // Preset text must start with WIDTHxHEIGHT before any space. For example, "1024x768
             // XGA" gives width 1024 and height 768; text with no x throws.
-            string value, prop = ((RadioButton)sender).Text;
-            string size = prop.Split(" ".ToCharArray())[0];
-            value = size.Split("x".ToCharArray())[0];
-            prop = size.Split("x".ToCharArray())[1];
+            string size = ((RadioButton)sender).Text.Split(" ".ToCharArray())[0];
+            string width = size.Split("x".ToCharArray())[0];
+            string height = size.Split("x".ToCharArray())[1];
 
             txtHeight.ReadOnly = true;
             txtWidth.ReadOnly = true;
 
-            txtHeight.Text = prop;
-            txtWidth.Text = value;
+            txtHeight.Text = height;
+            txtWidth.Text = width;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
